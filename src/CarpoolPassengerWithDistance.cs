@@ -1,0 +1,16 @@
+using NPoco;
+
+namespace Shop.Weixin.Domain.Models
+{
+    /// <summary>
+    /// 带距离的拼车找车乘客列表信息
+    /// </summary>
+    public class CarpoolPassengerWithDistance : CarpoolPassengerShow
+    {
+        /// <summary>
+        /// 距离
+        /// </summary>
+        [ResultColumn("distance")]
+        public string Distance { get; set; }
+    }
+}
