@@ -44,15 +44,13 @@ namespace Shop.Weixin.Domain.Models
         /// <summary>
         /// 终点pcode
         /// </summary>
-        [Column("enddetail"),
-            SerializedColumn("enddetail")]
+        [Column("enddetail")]
         public string EndDetail { get; set; }
 
         /// <summary>
         /// 起点pcode
         /// </summary>
-        [Column("startdetail"),
-            SerializedColumn("startdetail")]
+        [Column("startdetail")]
         public string StartDetail { get; set; }
 
         /// <summary>

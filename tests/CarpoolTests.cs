@@ -35,6 +35,36 @@ namespace Shop.Weixin.Domain.Tests
             Assert.Equal("http://img/101", poster.Headimgurl);
         }
 
+        [Fact]
+        public void DriverPostsReadBackNearestFirstAndGiveUpSeats()
+        {
+            using var db = Db.Open();
+            db.Insert(Driver(21, new NpgsqlPoint(114.05, 22.54), "440304"));
+            db.Insert(Driver(22, new NpgsqlPoint(113.81, 22.64), "440306"));
+
+            var post = db.SingleById<CarpoolDriverNoJson>(21L);
+            Assert.Equal("{\"PCode\":\"440304\"}", post.StartDetail);
+            var show = db.SingleById<CarpoolDriverShow>(21L);
+            Assert.Equal(("440304", "441900"), (show.StartDetail.PCode, show.EndDetail.PCode));
+
+            var nearest = db.Fetch<CarpoolDriverWithDistance>(
+                "select *, spointlocation <-> @0 as distance from wx_carpool_driver order by distance", new NpgsqlPoint(113.9, 22.6));
+            Assert.Equal(new[] { 22L, 21L }, nearest.Select(d => d.Id));
+            Assert.Equal("440306", nearest[0].StartDetail.PCode);
+            Assert.InRange(double.Parse(nearest[0].Distance), 0.09, 0.1);
+
+            post.RemainingSeat -= 1;
+            db.Update(post);
+            Assert.Equal(2, db.SingleById<CarpoolDriverNoJson>(21L).RemainingSeat);
+        }
+
+        static CarpoolDriverNoJson Driver(long id, NpgsqlPoint start, string startPCode) => new CarpoolDriverNoJson
+        {
+            Id = id, UsrId = 201, Spoint = "起点", SpointLocation = start, Epoint = "东莞站", EpointLocation = new NpgsqlPoint(113.75, 23.05),
+            StartDetail = "{\"PCode\":\"" + startPCode + "\"}", EndDetail = "{\"PCode\":\"441900\"}",
+            BoardTime = DateTime.Today.AddDays(1), Status = 1, Seat = 4, RemainingSeat = 3, Ctime = DateTime.Today
+        };
+
         static CarpoolPassengerNoJson Passenger(long id, long usrId, NpgsqlPoint start, string startPCode) => new CarpoolPassengerNoJson
         {
             Id = id, UsrId = usrId, Spoint = "起点", SpointLocation = start, Epoint = "东莞站", EpointLocation = new NpgsqlPoint(113.75, 23.05),
