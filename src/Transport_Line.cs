@@ -31,6 +31,7 @@ namespace Shop.Weixin.Domain.Models
         /// <summary>
         /// 终点城市
         /// </summary>
+        [Column("end_city_id")]
         public long End_City_Id { get; set; }
 
         /// <summary>
