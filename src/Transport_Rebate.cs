@@ -88,13 +88,13 @@ namespace Shop.Weixin.Domain.Models
         {
             // Rejects the whole set if any rebate is already used, is bound to another user (UsrId
             // 0 means unbound), or is outside its date window by local time. It also rejects any
-            // set of two or more where at least one has IsSingle == 1, so such a rebate can only
-            // be applied alone. The sequence is enumerated several times, so pass a materialized
-            // collection.
+            // set of two or more where at least one has IsSingle == 2 (limited), so such a rebate
+            // can only be applied alone. The sequence is enumerated several times, so pass a
+            // materialized collection.
             if (rebates.Any(i =>
                  i.IsUse == 1 || ((i.UsrId != 0 && i.UsrId != usrId) || Convert.ToDateTime(i.EndDate) < DateTime.Now)
                 || Convert.ToDateTime(i.StartDate) > DateTime.Now) ||
-                (rebates.Where(i => i.IsSingle == 1).Count() > 0 && rebates.Count() > 1)
+                (rebates.Where(i => i.IsSingle == 2).Count() > 0 && rebates.Count() > 1)
                 )
                 return false;
             // An empty set passes, since no rule can match.
