@@ -27,7 +27,4 @@ as_owner "$bin/pg_ctl" -D "$dir/data" -l "$dir/log" -w \
 "$bin/psql" -q -h 127.0.0.1 -p "$port" -U postgres -v ON_ERROR_STOP=1 -f src/schema.sql >/dev/null
 
 export SHOP_DB="Host=127.0.0.1;Port=$port;Username=postgres;Database=postgres"
-set +e
 "$@"
-code=$?
-exit $code
