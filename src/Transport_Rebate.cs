@@ -92,8 +92,8 @@ namespace Shop.Weixin.Domain.Models
             // can only be applied alone. The sequence is enumerated several times, so pass a
             // materialized collection.
             if (rebates.Any(i =>
-                 i.IsUse == 1 || ((i.UsrId != 0 && i.UsrId != usrId) || Convert.ToDateTime(i.EndDate) < DateTime.Now)
-                || Convert.ToDateTime(i.StartDate) > DateTime.Now) ||
+                 i.IsUse == 1 || ((i.UsrId != 0 && i.UsrId != usrId) || i.EndDate < DateTime.Now)
+                || i.StartDate > DateTime.Now) ||
                 (rebates.Where(i => i.IsSingle == 2).Count() > 0 && rebates.Count() > 1)
                 )
                 return false;
